@@ -71,6 +71,7 @@ namespace Statistics
       // 
       // RaceList
       // 
+      this.RaceList.DisplayMember = "Name";
       this.RaceList.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
       this.RaceList.FormattingEnabled = true;
       this.RaceList.Location = new System.Drawing.Point( 49, 9 );
@@ -81,6 +82,7 @@ namespace Statistics
       // 
       // ClassList
       // 
+      this.ClassList.DisplayMember = "Name";
       this.ClassList.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
       this.ClassList.FormattingEnabled = true;
       this.ClassList.Location = new System.Drawing.Point( 49, 45 );

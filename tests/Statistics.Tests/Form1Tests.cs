@@ -53,6 +53,21 @@ namespace Statistics.Tests
     }
 
     [Fact]
+    public void ListsShowTheNamesOfTheirItems()
+    {
+      using( Form1 form = Show( "Altmer", "Mage", false, 0 ) )
+      {
+        ComboBox races = Find<ComboBox>( form, "RaceList" );
+        ComboBox classes = Find<ComboBox>( form, "ClassList" );
+        Assert.Equal( "Altmer", races.Text );
+        Assert.Equal( "Mage", classes.Text );
+        Assert.Equal( "Acrobat", classes.GetItemText( classes.Items[0] ) );
+        Assert.Same( Race.Races[0], races.SelectedValue );
+        Assert.Equal( "Mage", ( (NpcClass) classes.SelectedValue ).Name );
+      }
+    }
+
+    [Fact]
     public void MagickaFollowsRaceAndClass()
     {
       using( Form1 form = Show( "Breton", "Mage", false, 0 ) )
