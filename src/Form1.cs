@@ -77,9 +77,8 @@ namespace Statistics
         PcLevelLow = 1;
 
       int PcLevelHigh = (int) Math.Floor( levelBonus1 ) + 1;
-      // At level 0 or below, the upper bound rises by the level gap.
-      if( level <= 0 )
-        PcLevelHigh -= level;
+      // Like the lower bound, the upper bound moves by the level gap.
+      PcLevelHigh -= level;
       string PcLevelRange = string.Format( "{0}-{1}", PcLevelLow, PcLevelHigh );
 
       this.HealthResult.Text = string.Format(

@@ -80,7 +80,7 @@ namespace Statistics.Tests
       using( Form1 form = Show( "Altmer", "Acrobat", false, 0 ) )
         Assert.Equal( "35 + (5+1.4)x(PC-1), PC=5-43", Health( form ) );
       using( Form1 form = Show( "Nord", "Warrior", true, 3 ) )
-        Assert.Equal( "45 + (6+3)x(PC+2), PC=2-17", Health( form ) );
+        Assert.Equal( "45 + (6+3)x(PC+2), PC=2-14", Health( form ) );
     }
 
     [Fact]
@@ -89,10 +89,10 @@ namespace Statistics.Tests
       using( Form1 form = Show( "Dark Seducer", "Acrobat", false, 1 ) )
       {
         Assert.Equal( "75 + 1.5xPC", Magicka( form ) );
-        Assert.Equal( "30 + (5+1.4)xPC, PC=4-51", Health( form ) );
+        Assert.Equal( "30 + (5+1.4)xPC, PC=4-50", Health( form ) );
         Find<CheckBox>( form, "FemaleCheck" ).Checked = true;
         Assert.Equal( "100 + 1.5xPC", Magicka( form ) );
-        Assert.Equal( "40 + (5+1.4)xPC, PC=4-43", Health( form ) );
+        Assert.Equal( "40 + (5+1.4)xPC, PC=4-42", Health( form ) );
       }
     }
 
@@ -101,9 +101,9 @@ namespace Statistics.Tests
     {
       using( Form1 form = Show( "Altmer", "Acrobat", false, 1 ) )
       {
-        Assert.Equal( "35 + (5+1.4)xPC, PC=4-43", Health( form ) );
+        Assert.Equal( "35 + (5+1.4)xPC, PC=4-42", Health( form ) );
         Find<NumericUpDown>( form, "LevelUD" ).Value = 7;
-        Assert.Equal( "35 + (5+1.4)x(PC+6), PC=1-43", Health( form ) );
+        Assert.Equal( "35 + (5+1.4)x(PC+6), PC=1-36", Health( form ) );
         Find<NumericUpDown>( form, "LevelUD" ).Value = -2;
         Assert.Equal( "35 + (5+1.4)x(PC-3), PC=7-45", Health( form ) );
       }
