@@ -65,9 +65,9 @@ namespace Statistics
         levelAsString );
 
       // Average rounded up: strength 40 and endurance 41 give 41.
-      int healthBase = (int) Math.Ceiling( (double) ( strength + endurance ) / 2.0f );
-      float levelBonus1 = (float) ( 100 - strength ) / npcClass.StrengthScale;
-      float levelBonus2 = (float) ( 100 - endurance ) / npcClass.EnduranceScale;
+      int healthBase = (int) Math.Ceiling( ( strength + endurance ) / 2.0f );
+      float levelBonus1 = ( 100 - strength ) / npcClass.StrengthScale;
+      float levelBonus2 = ( 100 - endurance ) / npcClass.EnduranceScale;
       // Keep the smaller headroom below 100, e.g. (100-40)/4 = 15.
       if( levelBonus2 < levelBonus1 )
         levelBonus1 = levelBonus2;
