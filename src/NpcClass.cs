@@ -295,13 +295,11 @@ namespace Statistics
             // Counts entries rather than distinct skills, so a skill listed twice in the seven
             // would be counted twice toward its governor.
             int count = 0;
-            Skill skill;
             foreach (NpcSkill s in this._skills)
             {
                 // Every NpcSkill in the class must have an entry in Skill.Skills; the scale is
                 // built from that entry's Governor, not from anything stored on the class itself.
-                skill = Skill.Skills[s];
-                if (skill.Governor == attr)
+                if (Skill.Skills[s].Governor == attr)
                     count++;
             }
             // The count can only be 0 to 7 here because the skill list always holds exactly seven
